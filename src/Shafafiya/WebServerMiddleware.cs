@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using ShafafiyaPTE;
+using solneRex.Shafafiya;
+namespace solneRex.Shafafiya
+{
+    /// <summary>
+    /// Sends calls to the production or test service depending on ClinicalCosting.VERSION. Calls
+    /// are dynamic, so a missing member or a wrong signature only fails at run time.
+    /// </summary>
+    public  class WebServerMiddleware
+    {
+        dynamic myresult = null;
+        public WebServerMiddleware()
+        {            
+            if (ClinicalCosting.VERSION == "PRODUCTION")
+                myresult = new solneRex.Shafafiya.ShafafiyaProdService();
+            else
+                myresult = new solneRex.Shafafiya.ShafafiyaPTEService();
+        }
+
+        public bool SubmitXmlToShafafiya(string xmlFilePath, string username, string password, out string responseMessage, out ShafafiyaPTE.EnumTransactionResult responseResult)
+        {
+            responseMessage = "";
+            // The client is rebuilt on every submit, so a change to VERSION after construction
+            // still takes effect. responseResult starts as error in case the call throws.
+            if (ClinicalCosting.VERSION == "PRODUCTION")
+            {
+                responseResult = ShafafiyaPTE.EnumTransactionResult.error;
+                myresult = new solneRex.Shafafiya.ShafafiyaProdService();
+            }
+            else
+            {
+                responseResult = ShafafiyaPTE.EnumTransactionResult.error;
+                myresult = new solneRex.Shafafiya.ShafafiyaPTEService();
+            }
+
+            bool right = myresult.SubmitXmlToShafafiya(xmlFilePath, username, password, out responseMessage, out responseResult);
+
+            return right;
+        }
+
+        public bool Search(string username, string password, int direction, string callerLicense, string ePartner, int transactionId, int transactionStatus, string transactionFileName, 
+            string transactionFromDate, string transactionToDate, int minRecordCount, int maxRecordCount, out string responseMessage, out List<Files> resultfile)
+        {
+            responseMessage = "";
+            resultfile = null;
+            if (ClinicalCosting.VERSION == "PRODUCTION")
+            {
+                myresult = new solneRex.Shafafiya.ShafafiyaProdService();
+            }
+            else
+            {
+                myresult = new solneRex.Shafafiya.ShafafiyaPTEService();
+            }
+            // With dynamic dispatch, the service's own null list and message overwrite these
+            // defaults.
+            bool right = myresult.Search(username, password, direction, callerLicense, ePartner, transactionId, transactionStatus, transactionFileName,
+                                                transactionFromDate, transactionToDate, minRecordCount, maxRecordCount, out responseMessage, out resultfile);
+            return right;
+
+        }
+
+
+        public bool downloadFileOnly(string fileId, string TransactionType, DateTime transactionDate, string senderID, string LicenseID, string username, string password, string folderpath, out string errormessage)
+        {
+            errormessage = "";
+            // This passes TransactionType as an extra argument, while
+            // ShafafiyaPTEService.downloadFileOnly takes none, so the call binds only if the
+            // chosen service has a matching overload.
+            bool right = myresult.downloadFileOnly(fileId, TransactionType, transactionDate, senderID, LicenseID, username, password, folderpath, out errormessage);
+            return right;
+        }
+
+    }
+    }

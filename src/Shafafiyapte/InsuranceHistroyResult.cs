@@ -1,0 +1,139 @@
+namespace solneRex.Shafafiyapte
+{
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+
+
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
+    public class GetPersonInsuranceHistoryResponseBody
+    {
+
+        [DataMemberAttribute(Order = 0)]
+        public int GetPersonInsuranceHistoryResult;
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        public string PersonInsuranceDetails;
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        public string errorMessage;
+
+        public GetPersonInsuranceHistoryResponseBody()
+        {
+        }
+
+        public GetPersonInsuranceHistoryResponseBody(int GetPersonInsuranceHistoryResult, string PersonInsuranceDetails, string errorMessage)
+        {
+            this.GetPersonInsuranceHistoryResult = GetPersonInsuranceHistoryResult;
+            this.PersonInsuranceDetails = PersonInsuranceDetails;
+            this.errorMessage = errorMessage;
+        }
+
+    }
+
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
+    public class GetClaimCountReconciliationResponseBody
+    {
+
+        [DataMemberAttribute(Order = 0)]
+        public int GetClaimCountReconciliationResult;
+
+        [DataMemberAttribute(Order = 1)]
+        public long errorMessage;
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        public ClaimCountReconciliationReport ClaimCountReconciliationReport;
+
+        public GetClaimCountReconciliationResponseBody()
+        {
+        }
+
+        public GetClaimCountReconciliationResponseBody(int GetClaimCountReconciliationResult, long errorMessage, ClaimCountReconciliationReport ClaimCountReconciliationReport)
+        {
+            this.GetClaimCountReconciliationResult = GetClaimCountReconciliationResult;
+            this.errorMessage = errorMessage;
+            this.ClaimCountReconciliationReport = ClaimCountReconciliationReport;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
+    public class GetInsuranceContinuityCertificateResponseBody
+    {
+
+        [DataMemberAttribute(Order = 0)]
+        public int GetInsuranceContinuityCertificateResult;
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        public string FoundTransactions;
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        public string errorMessage;
+
+        public GetInsuranceContinuityCertificateResponseBody()
+        {
+        }
+
+        public GetInsuranceContinuityCertificateResponseBody(int GetInsuranceContinuityCertificateResult, string FoundTransactions, string errorMessage)
+        {
+            this.GetInsuranceContinuityCertificateResult = GetInsuranceContinuityCertificateResult;
+            this.FoundTransactions = FoundTransactions;
+            this.errorMessage = errorMessage;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
+    public class GetInsuranceContinuityCertificateV2ResponseBody
+    {
+
+        [DataMemberAttribute(Order = 0)]
+        public int GetInsuranceContinuityCertificateResult;
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        public string FoundTransactions;
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        public string errorMessage;
+
+        public GetInsuranceContinuityCertificateV2ResponseBody()
+        {
+        }
+
+        public GetInsuranceContinuityCertificateV2ResponseBody(int GetInsuranceContinuityCertificateResult, string FoundTransactions, string errorMessage)
+        {
+            this.GetInsuranceContinuityCertificateResult = GetInsuranceContinuityCertificateResult;
+            this.FoundTransactions = FoundTransactions;
+            this.errorMessage = errorMessage;
+        }
+    }
+
+    [DebuggerStepThrough]
+    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
+    [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
+    public class CancelInsuranceContinuityCertificateResponseBody
+    {
+
+        [DataMemberAttribute(Order = 0)]
+        public int CancelInsuranceContinuityCertificateResult;
+
+        [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        public string ResultMessage;
+
+        public CancelInsuranceContinuityCertificateResponseBody()
+        {
+        }
+
+        public CancelInsuranceContinuityCertificateResponseBody(int CancelInsuranceContinuityCertificateResult, string ResultMessage)
+        {
+            this.CancelInsuranceContinuityCertificateResult = CancelInsuranceContinuityCertificateResult;
+            this.ResultMessage = ResultMessage;
+        }
+    }
+}
