@@ -1,5 +1,4 @@
 using ClosedXML.Excel;
-using C1.Win.C1FlexGrid;
 using Ionic.Zip;
 using System;
 using System.IO;

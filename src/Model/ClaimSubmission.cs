@@ -127,4 +127,24 @@ namespace solneRex.Model
         public string TransferDestination { get; set; }
     }
 
+    [Serializable]
+    public class ClaimResubmission
+    {
+        [XmlElement("Type")]
+        public string Type { get; set; }
+
+        [XmlElement("Comment")]
+        public string Comment { get; set; }
+    }
+
+    [Serializable]
+    public class ClaimDiagnosis
+    {
+        [XmlElement("Type")]
+        public string Type { get; set; }
+
+        [XmlElement("Code")]
+        public string Code { get; set; }
+    }
+
 }

@@ -67,6 +67,22 @@ namespace solneRex.Model
     }
 
     [Serializable()]
+    public class ActivityObservation
+    {
+        [XmlElement("Type")]
+        public string Type { get; set; }
+
+        [XmlElement("Code")]
+        public string Code { get; set; }
+
+        [XmlElement("Value")]
+        public string Value { get; set; }
+
+        [XmlElement("ValueType")]
+        public string ValueType { get; set; }
+    }
+
+    [Serializable()]
     public class ClaimContract
     {
         [XmlElement("PackageName")]

@@ -1,5 +1,5 @@
 using solneRex.Model;
-using ShafafiyaPTE;
+using static solneRex.Shafafiya.ShafafiyaPTE;
 using System;
 using System.Collections.Concurrent;
 using System.ComponentModel;

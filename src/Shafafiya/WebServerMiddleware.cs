@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ShafafiyaPTE;
 using solneRex.Shafafiya;
 namespace solneRex.Shafafiya
 {
@@ -65,9 +64,7 @@ namespace solneRex.Shafafiya
         public bool downloadFileOnly(string fileId, string TransactionType, DateTime transactionDate, string senderID, string LicenseID, string username, string password, string folderpath, out string errormessage)
         {
             errormessage = "";
-            // This passes TransactionType as an extra argument, while
-            // ShafafiyaPTEService.downloadFileOnly takes none, so the call binds only if the
-            // chosen service has a matching overload.
+            // Both services take TransactionType; only production files the download under it.
             bool right = myresult.downloadFileOnly(fileId, TransactionType, transactionDate, senderID, LicenseID, username, password, folderpath, out errormessage);
             return right;
         }

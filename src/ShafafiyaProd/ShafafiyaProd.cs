@@ -1,4 +1,6 @@
 namespace solneRex.ShafafiyaProd {
+    using ClaimCountReconciliationReport = solneRex.Shafafiyapte.ClaimCountReconciliationReport;
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="https://www.shafafiya.org/v2/")]
@@ -180,6 +182,82 @@ namespace solneRex.ShafafiyaProd {
         public CancelInsuranceContinuityCertificateResponseBody(int CancelInsuranceContinuityCertificateResult, string ResultMessage) {
             this.CancelInsuranceContinuityCertificateResult = CancelInsuranceContinuityCertificateResult;
             this.ResultMessage = ResultMessage;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="https://www.shafafiya.org/v2/")]
+    public class DownloadTransactionFileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int DownloadTransactionFileResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string fileName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public byte[] file;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string errorMessage;
+        
+        public DownloadTransactionFileResponseBody() {
+        }
+        
+        public DownloadTransactionFileResponseBody(int DownloadTransactionFileResult, string fileName, byte[] file, string errorMessage) {
+            this.DownloadTransactionFileResult = DownloadTransactionFileResult;
+            this.fileName = fileName;
+            this.file = file;
+            this.errorMessage = errorMessage;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="https://www.shafafiya.org/v2/")]
+    public class SearchTransactionsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int SearchTransactionsResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string foundTransactions;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string errorMessage;
+        
+        public SearchTransactionsResponseBody() {
+        }
+        
+        public SearchTransactionsResponseBody(int SearchTransactionsResult, string foundTransactions, string errorMessage) {
+            this.SearchTransactionsResult = SearchTransactionsResult;
+            this.foundTransactions = foundTransactions;
+            this.errorMessage = errorMessage;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="https://www.shafafiya.org/v2/")]
+    public class GetNewPriorAuthorizationTransactionsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public int GetNewPriorAuthorizationTransactionsResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string foundTransactions;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string errorMessage;
+        
+        public GetNewPriorAuthorizationTransactionsResponseBody() {
+        }
+        
+        public GetNewPriorAuthorizationTransactionsResponseBody(int GetNewPriorAuthorizationTransactionsResult, string foundTransactions, string errorMessage) {
+            this.GetNewPriorAuthorizationTransactionsResult = GetNewPriorAuthorizationTransactionsResult;
+            this.foundTransactions = foundTransactions;
+            this.errorMessage = errorMessage;
         }
     }
 }

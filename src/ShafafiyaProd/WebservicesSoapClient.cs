@@ -2,6 +2,7 @@ namespace solneRex.ShafafiyaProd {
     using System.Diagnostics;
     using System.ServiceModel;
     using System.Threading.Tasks;
+    using ClaimCountReconciliationReport = solneRex.Shafafiyapte.ClaimCountReconciliationReport;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -8,16 +8,19 @@ namespace solneRex.Shafafiyapte
     [DebuggerStepThrough]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
-    public class GetPersonInsuranceHistoryResponseBody
+    public partial class GetPersonInsuranceHistoryResponseBody
     {
 
         [DataMemberAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int GetPersonInsuranceHistoryResult;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string PersonInsuranceDetails;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string errorMessage;
 
         public GetPersonInsuranceHistoryResponseBody()
@@ -36,16 +39,19 @@ namespace solneRex.Shafafiyapte
     [DebuggerStepThrough]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
-    public class GetClaimCountReconciliationResponseBody
+    public partial class GetClaimCountReconciliationResponseBody
     {
 
         [DataMemberAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int GetClaimCountReconciliationResult;
 
         [DataMemberAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long errorMessage;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ClaimCountReconciliationReport ClaimCountReconciliationReport;
 
         public GetClaimCountReconciliationResponseBody()
@@ -63,16 +69,19 @@ namespace solneRex.Shafafiyapte
     [DebuggerStepThrough]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
-    public class GetInsuranceContinuityCertificateResponseBody
+    public partial class GetInsuranceContinuityCertificateResponseBody
     {
 
         [DataMemberAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int GetInsuranceContinuityCertificateResult;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FoundTransactions;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string errorMessage;
 
         public GetInsuranceContinuityCertificateResponseBody()
@@ -90,16 +99,19 @@ namespace solneRex.Shafafiyapte
     [DebuggerStepThrough]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
-    public class GetInsuranceContinuityCertificateV2ResponseBody
+    public partial class GetInsuranceContinuityCertificateV2ResponseBody
     {
 
         [DataMemberAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int GetInsuranceContinuityCertificateResult;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string FoundTransactions;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string errorMessage;
 
         public GetInsuranceContinuityCertificateV2ResponseBody()
@@ -117,13 +129,15 @@ namespace solneRex.Shafafiyapte
     [DebuggerStepThrough]
     [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     [DataContractAttribute(Namespace = "https://www.shafafiya.org/v2/")]
-    public class CancelInsuranceContinuityCertificateResponseBody
+    public partial class CancelInsuranceContinuityCertificateResponseBody
     {
 
         [DataMemberAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public int CancelInsuranceContinuityCertificateResult;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string ResultMessage;
 
         public CancelInsuranceContinuityCertificateResponseBody()

@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Builds the program, the exchange stand-in and the tests, then runs the tests under Mono.
+# Installs Mono and Xvfb first where they are missing.
+set -euo pipefail
+cd "$(dirname "$0")"
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+  apt-get update && apt-get install -y mono-complete xvfb xauth
+fi
+dotnet build ClinicalCosting.sln -c Release
+packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
+MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe" \
+  tests/ClinicalCosting.Tests/bin/Release/net48/ClinicalCosting.Tests.dll
