@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Xml.Serialization;
@@ -24,7 +25,7 @@ namespace solneRex.Shafafiya
 
         /// <summary>
         /// Returns false with a message on missing input or any failure; result stays null unless
-        /// the response parsed.
+        /// the response parsed. On success the downloaded file is written to outputFilePath.
         /// </summary>
         public static bool DownloadTransactionFile(
             string username,
@@ -77,9 +78,10 @@ namespace solneRex.Shafafiya
                         </soap:Body>
                     </soap:Envelope>";
 
-                // The PTE address is fixed here, separate from whatever endpoint the generated
-                // client is configured with.
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("https://shafafiyapte.doh.gov.ae/v3/webservices.asmx");
+                // The PTE address comes from the ShafafiyaPTEUrl setting, separate from whatever
+                // endpoint the generated client is configured with.
+                string url = ConfigurationManager.AppSettings["ShafafiyaPTEUrl"] ?? "https://shafafiyapte.doh.gov.ae/v3/webservices.asmx";
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.Method = "POST";
                 request.ContentType = "text/xml; charset=utf-8";
                 // The SOAPAction header must match the operation in the body or the service will
@@ -105,6 +107,13 @@ namespace solneRex.Shafafiya
                     using (StringReader stringReader = new StringReader(soapResponse))
                     {
                         result = (Envelope)serializer.Deserialize(stringReader);
+                        DownloadTransactionFileResponse reply = result.Body?.DownloadTransactionFileResponse;
+                        if (reply == null || reply.DownloadTransactionFileResult != 0 || reply.file == null)
+                        {
+                            responseMessage = reply?.errorMessage ?? "No file in the response.";
+                            return false;
+                        }
+                        File.WriteAllBytes(outputFilePath, reply.file);
                         responseMessage = "";
                         return true;
                     }

@@ -194,7 +194,7 @@ namespace solneRex.Shafafiya
         /// Writes the downloaded file under folderpath\LicenseID. Any non-empty error message from
         /// the service aborts before anything touches the disk.
         /// </summary>
-        public bool downloadFileOnly(string fileId, DateTime transactionDate, string senderID, string LicenseID, string username, string password, string folderpath, out string errormessage)
+        public bool downloadFileOnly(string fileId, string TransactionType, DateTime transactionDate, string senderID, string LicenseID, string username, string password, string folderpath, out string errormessage)
         {
             try
             {
@@ -228,7 +228,7 @@ namespace solneRex.Shafafiya
                 // The file name comes from the service and is resolved against the licence folder.
                 // A name that resolves outside it, for example through "..\", is rejected.
                 string targetFilePath = Path.GetFullPath(outFilePath + "\\" + outsearchList);
-                string baseDirectory = Path.GetFullPath(outFilePath).TrimEnd('\\') + "\\";
+                string baseDirectory = Path.GetFullPath(outFilePath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 if (!targetFilePath.StartsWith(baseDirectory, StringComparison.OrdinalIgnoreCase))
                 {
                     errormessage = "Invalid file name: " + outsearchList;

@@ -9,7 +9,7 @@ namespace ClinicalCosting.Tests
         [Fact]
         public void Key_store_and_data_store_read_back_what_was_written()
         {
-            var folder = Files.Folder();
+            var folder = TestFiles.Folder();
             var keyStore = Path.Combine(folder, "store.key");
             var dataStore = Path.Combine(folder, "data.dat");
 
@@ -25,14 +25,14 @@ namespace ClinicalCosting.Tests
         [Fact]
         public void ReadDecryptedData_of_a_missing_file_is_empty()
         {
-            Assert.True(FileKeyStore.ReadDecryptedData(Path.Combine(Files.Folder(), "none.dat"), out var message));
+            Assert.True(FileKeyStore.ReadDecryptedData(Path.Combine(TestFiles.Folder(), "none.dat"), out var message));
             Assert.Equal("", message);
         }
 
         [Fact]
         public void ReadDecryptedFacilityKey_refuses_missing_empty_and_malformed_keys()
         {
-            var folder = Files.Folder();
+            var folder = TestFiles.Folder();
             var empty = Path.Combine(folder, "empty.key");
             var malformed = Path.Combine(folder, "malformed.key");
             FileKeyStore.SaveEncryptedKeyStore("", empty);

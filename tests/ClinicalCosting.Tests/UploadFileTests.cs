@@ -11,7 +11,7 @@ namespace ClinicalCosting.Tests
         [InlineData("Cost.Submission", "Encounter")]
         public void SetData_reads_the_header_of_each_kind(string root, string record)
         {
-            var path = Files.Write(Files.Folder(), "t.xml", Files.Xml(root, record, "MF100", "A001", 2, 2));
+            var path = TestFiles.Write(TestFiles.Folder(), "t.xml", TestFiles.Xml(root, record, "MF100", "A001", 2, 2));
 
             Assert.True(new UploadFile().SetData(path, "t.xml", out var file, out var message), message);
             Assert.Equal(("MF100", "A001", 2, "TEST", path), (file.SenderID, file.ReceiverID, file.Count, file.DispositionFlag, file.FilePath));
@@ -20,7 +20,7 @@ namespace ClinicalCosting.Tests
         [Fact]
         public void SetData_reads_the_first_entry_of_a_zip()
         {
-            var path = Files.Zip(Files.Folder(), "t.zip", "t.xml", Files.Xml("Person.Register", "Person", "MF7", "A9", 3, 3));
+            var path = TestFiles.Zip(TestFiles.Folder(), "t.zip", "t.xml", TestFiles.Xml("Person.Register", "Person", "MF7", "A9", 3, 3));
 
             Assert.True(new UploadFile().SetData(path, "t.zip", out var file, out var message), message);
             Assert.Equal(("MF7", "A9", 3, "t.zip"), (file.SenderID, file.ReceiverID, file.Count, file.FileName));
@@ -29,10 +29,10 @@ namespace ClinicalCosting.Tests
         [Fact]
         public void SetData_refuses_unknown_and_broken_files()
         {
-            var folder = Files.Folder();
-            var unknown = Files.Write(folder, "u.xml", "<Remittance.Advice><Header/></Remittance.Advice>");
-            var broken = Files.Write(folder, "b.xml", "<Claim.Submission><Header><RecordCount>two</RecordCount>");
-            var noFlag = Files.Write(folder, "n.xml", "<Cost.Submission><Header><RecordCount>1</RecordCount></Header></Cost.Submission>");
+            var folder = TestFiles.Folder();
+            var unknown = TestFiles.Write(folder, "u.xml", "<Remittance.Advice><Header/></Remittance.Advice>");
+            var broken = TestFiles.Write(folder, "b.xml", "<Claim.Submission><Header><RecordCount>two</RecordCount>");
+            var noFlag = TestFiles.Write(folder, "n.xml", "<Cost.Submission><Header><RecordCount>1</RecordCount></Header></Cost.Submission>");
 
             Assert.False(new UploadFile().SetData(unknown, "u.xml", out var file, out var message));
             Assert.Equal("Invalid xml file.", message);

@@ -10,10 +10,10 @@ namespace ClinicalCosting.Tests
     {
         static string Validate(string folder, string xml)
         {
-            var schema = Files.Write(folder, "header.xsd",
+            var schema = TestFiles.Write(folder, "header.xsd",
                 "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\"><xs:element name=\"Header\"><xs:complexType><xs:sequence>" +
                 "<xs:element name=\"RecordCount\" type=\"xs:int\"/></xs:sequence></xs:complexType></xs:element></xs:schema>");
-            var file = Files.Write(folder, "header.xml", xml);
+            var file = TestFiles.Write(folder, "header.xml", xml);
             var console = Console.Out;
             var printed = new StringWriter();
             Console.SetOut(printed);
@@ -25,7 +25,7 @@ namespace ClinicalCosting.Tests
         [Fact]
         public void ValidateXml_prints_schema_errors_and_completes()
         {
-            var folder = Files.Folder();
+            var folder = TestFiles.Folder();
 
             var valid = Validate(folder, "<Header><RecordCount>3</RecordCount></Header>");
             var invalid = Validate(folder, "<Header><RecordCount>three</RecordCount></Header>");
@@ -41,7 +41,7 @@ namespace ClinicalCosting.Tests
         [Fact]
         public void Unzip_gives_the_first_entry()
         {
-            var zip = Files.Zip(Files.Folder(), "t.zip", "t.xml", "<Claim.Submission/>");
+            var zip = TestFiles.Zip(TestFiles.Folder(), "t.zip", "t.xml", "<Claim.Submission/>");
 
             using (var stream = File.OpenRead(zip))
                 Assert.Equal("<Claim.Submission/>", System.Text.Encoding.UTF8.GetString(CommonFunction.Unzip(stream).ToArray()));

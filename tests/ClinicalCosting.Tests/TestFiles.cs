@@ -6,7 +6,7 @@ namespace ClinicalCosting.Tests
     /// <summary>
     /// Writes small transaction files into a fresh folder for each test.
     /// </summary>
-    static class Files
+    static class TestFiles
     {
         public static string Folder()
         {
