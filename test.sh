@@ -8,5 +8,12 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
 fi
 dotnet build ClinicalCosting.sln -c Release
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
+status=0
 MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe" \
-  tests/ClinicalCosting.Tests/bin/Release/net48/ClinicalCosting.Tests.dll
+  tests/ClinicalCosting.Tests/bin/Release/net48/ClinicalCosting.Tests.dll | tee /tmp/ClinicalCosting.Tests.log || status=$?
+# The runner's summary as a plain "N passed, N failed" line.
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' /tmp/ClinicalCosting.Tests.log |
+  while read -r total errors failed skipped; do
+    echo "$((total - errors - failed - skipped)) passed, $((errors + failed)) failed, $skipped skipped"
+  done
+exit $status

@@ -92,8 +92,13 @@ namespace ShafafiyaExchange
             var reply = new MemoryStream();
             try
             {
+                // The whole request is read before answering, and every answer closes its
+                // connection: Mono's HttpListener can stall a request sent on a kept-alive one.
+                var body = new MemoryStream();
+                context.Request.InputStream.CopyTo(body);
+                body.Position = 0;
                 var request = new XmlDocument();
-                request.Load(context.Request.InputStream);
+                request.Load(body);
                 var call = request.GetElementsByTagName("Body", SoapNs)[0].ChildNodes.OfType<XmlElement>().First();
                 var args = call.ChildNodes.OfType<XmlElement>().ToList();
                 Func<string, string> arg = name => args.FirstOrDefault(a => a.LocalName == name)?.InnerText;
@@ -118,10 +123,10 @@ namespace ShafafiyaExchange
                 bool pte = args.Count > 0 && args[0].NamespaceURI.EndsWith("solneRex.Shafafiyapte");
                 var type = typeof(solneRex.ClinicalCosting).Assembly.GetType(
                     (pte ? "solneRex.Shafafiyapte." : "solneRex.ShafafiyaProd.") + op + "ResponseBody", true);
-                object body = Activator.CreateInstance(type);
+                object answer = Activator.CreateInstance(type);
                 foreach (var value in result)
-                    type.GetField(value.Key == "Result" ? op + "Result" : value.Key).SetValue(body, value.Value);
-                WriteEnvelope(reply, w => new DataContractSerializer(type, op + "Response", V2).WriteObject(w, body));
+                    type.GetField(value.Key == "Result" ? op + "Result" : value.Key).SetValue(answer, value.Value);
+                WriteEnvelope(reply, w => new DataContractSerializer(type, op + "Response", V2).WriteObject(w, answer));
             }
             catch (Exception ex)
             {
@@ -135,6 +140,7 @@ namespace ShafafiyaExchange
                     w.WriteEndElement();
                 });
             }
+            context.Response.KeepAlive = false;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = reply.Length;
             reply.WriteTo(context.Response.OutputStream);
