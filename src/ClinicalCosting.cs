@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Configuration;
+using System.Globalization;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -167,8 +168,9 @@ namespace solneRex
 
         private void Search()
         {
-            string from = fromDate.Checked ? fromDate.Value.ToString("dd/MM/yyyy HH:mm") : "";
-            string to = toDate.Checked ? toDate.Value.ToString("dd/MM/yyyy HH:mm") : "";
+            // Invariant culture keeps the '/' separators that the exchange reads.
+            string from = fromDate.Checked ? fromDate.Value.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture) : "";
+            string to = toDate.Checked ? toDate.Value.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture) : "";
             middleware.Search(userName.Text, password.Text, (int)direction.SelectedItem, facility.LicenseID, "", (int)transactionType.SelectedItem,
                 (int)status.SelectedItem, fileName.Text, from, to, 0, 0, out var message, out var found);
             searchGrid.DataSource = new BindingList<Files>(found ?? new System.Collections.Generic.List<Files>());
