@@ -4,6 +4,7 @@ using System.Configuration;
 using System.Globalization;
 using System.Drawing;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using solneRex.Model;
 using solneRex.Shafafiya;
@@ -166,25 +167,37 @@ namespace solneRex
             }));
         }
 
-        private void Search()
+        /// <summary>
+        /// The exchange calls run off this window's thread: Mono's WCF client can finish a call
+        /// through the calling thread, which would be blocked waiting for it. The boxes are read
+        /// before the call and the results set after it, both on this window's thread.
+        /// </summary>
+        private async void Search()
         {
             // Invariant culture keeps the '/' separators that the exchange reads.
             string from = fromDate.Checked ? fromDate.Value.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture) : "";
             string to = toDate.Checked ? toDate.Value.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture) : "";
-            middleware.Search(userName.Text, password.Text, (int)direction.SelectedItem, facility.LicenseID, "", (int)transactionType.SelectedItem,
-                (int)status.SelectedItem, fileName.Text, from, to, 0, 0, out var message, out var found);
-            searchGrid.DataSource = new BindingList<Files>(found ?? new System.Collections.Generic.List<Files>());
+            string user = userName.Text, pass = password.Text, name = fileName.Text;
+            int directionValue = (int)direction.SelectedItem, typeValue = (int)transactionType.SelectedItem, statusValue = (int)status.SelectedItem;
+            var result = await Task.Run(() =>
+            {
+                middleware.Search(user, pass, directionValue, facility.LicenseID, "", typeValue,
+                    statusValue, name, from, to, 0, 0, out var message, out var found);
+                return (message, found);
+            });
+            searchGrid.DataSource = new BindingList<Files>(result.found ?? new System.Collections.Generic.List<Files>());
             foreach (DataGridViewColumn column in searchGrid.Columns) column.ReadOnly = column.DataPropertyName != "Select";
-            searchMessage.Text = message;
+            searchMessage.Text = result.message;
         }
 
-        private void Download()
+        private async void Download()
         {
             searchGrid.EndEdit();
-            foreach (var file in ((searchGrid.DataSource as BindingList<Files>) ?? new BindingList<Files>()).Where(f => f.Select))
+            string user = userName.Text, pass = password.Text, into = folder.Text;
+            foreach (var file in ((searchGrid.DataSource as BindingList<Files>) ?? new BindingList<Files>()).Where(f => f.Select).ToList())
             {
-                file.Status = middleware.downloadFileOnly(file.FileID, file.TransactionType.ToString(), file.TransactionDate, file.SenderID,
-                    facility.LicenseID, userName.Text, password.Text, folder.Text, out var message) ? "Downloaded" : message;
+                file.Status = await Task.Run(() => middleware.downloadFileOnly(file.FileID, file.TransactionType.ToString(), file.TransactionDate, file.SenderID,
+                    facility.LicenseID, user, pass, into, out var message) ? "Downloaded" : message);
             }
             searchGrid.Refresh();
         }

@@ -36,10 +36,12 @@ namespace ClinicalCosting.Tests
                 Find<TabControl>(window, "tabs").SelectedIndex = 1;
                 Find<ComboBox>(window, "transactionType").SelectedItem = Transactions.EnumTransactionType.Submission;
                 Find<Button>(window, "search").PerformClick();
+                Exchange.WaitFor(() => { Application.DoEvents(); return Find<Label>(window, "searchMessage").Text != ""; });
                 var found = (BindingList<Files>)Find<DataGridView>(window, "searchGrid").DataSource;
                 found[0].Select = true;
                 Find<TextBox>(window, "folder").Text = Path.Combine(folder, "in");
                 Find<Button>(window, "download").PerformClick();
+                Exchange.WaitFor(() => { Application.DoEvents(); return found[0].Status != null; });
 
                 Assert.Equal("Clinic - PTE", window.Text);
                 Assert.Equal(("claims.xml", "Success"), (uploads.Single().FileName, uploads.Single().Status));
