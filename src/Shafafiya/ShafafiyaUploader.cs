@@ -63,8 +63,9 @@ namespace solneRex.Shafafiya
         }
         public void EnqueueFile(UploadFile fileStatus)
         {
-            uploadList.Add(fileStatus);
+            // Queued first, so a file that the sealed queue refuses is not listed either.
             fileQueue.Add(fileStatus);
+            uploadList.Add(fileStatus);
         }
 
         public void ResetQueue()
@@ -95,8 +96,11 @@ namespace solneRex.Shafafiya
             try
             {
                 int startDefault = 0;
+                // ResetQueue replaces the token source; an item still uploading when that happens
+                // belongs to the old run and is left out of the new run's totals.
+                var run = cancellationTokenSource;
                 // Continuously take and process items from the queue until cancelled
-                foreach (var item in fileQueue.GetConsumingEnumerable(cancellationTokenSource.Token))
+                foreach (var item in fileQueue.GetConsumingEnumerable(run.Token))
                 {
                     startDefault++;
                     try
@@ -108,6 +112,7 @@ namespace solneRex.Shafafiya
 
                         // A false return and an unknown result code are both counted as errors.
                         bool success = UploadToShafafiya(item.FilePath, out responseMessage,out responseResult);
+                        if (run != cancellationTokenSource) break;
                         if (success)
                         {
                             if (responseResult == EnumTransactionResult.success)
@@ -138,7 +143,7 @@ namespace solneRex.Shafafiya
                     }
                     catch (Exception ex)
                     {
-
+                        if (run != cancellationTokenSource) break;
                         UpdateStatus(item, "Failed", ex.Message);
                         Interlocked.Increment(ref totalErrors);
                         updateTotalCounts?.Invoke(totalSuccess, totalWarnings, totalErrors);
@@ -146,10 +151,13 @@ namespace solneRex.Shafafiya
                     finally
                     {
 
-                        // Runs for every item, including failures, so the progress count reaches
-                        // the total once the queue drains.
-                        Interlocked.Increment(ref uploadedCount);
-                        updateProgress?.Invoke(uploadedCount, totalCount);
+                        // Runs for every item of this run, including failures, so the progress count
+                        // reaches the total once the queue drains.
+                        if (run == cancellationTokenSource)
+                        {
+                            Interlocked.Increment(ref uploadedCount);
+                            updateProgress?.Invoke(uploadedCount, totalCount);
+                        }
                     }
                 }
             }

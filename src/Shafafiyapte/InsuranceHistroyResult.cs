@@ -48,7 +48,7 @@ namespace solneRex.Shafafiyapte
 
         [DataMemberAttribute(Order = 1)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long errorMessage;
+        public string errorMessage;
 
         [DataMemberAttribute(EmitDefaultValue = false, Order = 2)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -58,7 +58,7 @@ namespace solneRex.Shafafiyapte
         {
         }
 
-        public GetClaimCountReconciliationResponseBody(int GetClaimCountReconciliationResult, long errorMessage, ClaimCountReconciliationReport ClaimCountReconciliationReport)
+        public GetClaimCountReconciliationResponseBody(int GetClaimCountReconciliationResult, string errorMessage, ClaimCountReconciliationReport ClaimCountReconciliationReport)
         {
             this.GetClaimCountReconciliationResult = GetClaimCountReconciliationResult;
             this.errorMessage = errorMessage;

@@ -455,7 +455,7 @@ namespace solneRex.Shafafiyapte
             return base.Channel.GetClaimCountReconciliation(request);
         }
         
-        public int GetClaimCountReconciliation(string login, string pwd, transactionName transactionName, string transactionDate, out long errorMessage, out ClaimCountReconciliationReport ClaimCountReconciliationReport)
+        public int GetClaimCountReconciliation(string login, string pwd, transactionName transactionName, string transactionDate, out string errorMessage, out ClaimCountReconciliationReport ClaimCountReconciliationReport)
         {
             GetClaimCountReconciliationRequest inValue = new GetClaimCountReconciliationRequest();
             inValue.Body = new GetClaimCountReconciliationRequestBody();

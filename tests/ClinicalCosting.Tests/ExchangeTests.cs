@@ -65,6 +65,32 @@ namespace ClinicalCosting.Tests
             Assert.Equal((3, 3, (1, 1, 1)), (done, total, totals));
         }
 
+        [Fact]
+        public void Uploader_leaves_an_upload_cut_off_by_a_reset_out_of_the_new_run()
+        {
+            Version.VERSION = "PTE";
+            var folder = TestFiles.Folder();
+            var list = new BindingList<UploadFile>();
+            int done = 0, total = 0;
+            var totals = (0, 0, 0);
+            var uploader = new ShafafiyaUploader(list, (d, t) => { done = d; total = t; }, (s, w, e) => totals = (s, w, e))
+            {
+                userName = Login, password = Password
+            };
+            uploader.Start();
+            uploader.EnqueueFile(Read(TestFiles.Claim(folder, "old.xml")));
+            Exchange.WaitFor(() => list[0].Status == "Uploading");
+
+            uploader.ResetQueue();
+            System.Threading.Thread.Sleep(1000);
+            uploader.Start();
+            uploader.EnqueueFile(Read(TestFiles.Claim(folder, "new.xml")));
+            Exchange.WaitFor(() => list[0].Status == "Success");
+            uploader.Stop();
+
+            Assert.Equal((1, 1, (1, 0, 0)), (done, total, totals));
+        }
+
         [Theory]
         [InlineData("PRODUCTION")]
         [InlineData("PTE")]
@@ -134,6 +160,15 @@ namespace ClinicalCosting.Tests
 
             Assert.Equal(xml, File.ReadAllText(output));
             Assert.Equal(0, result.Body.DownloadTransactionFileResponse.DownloadTransactionFileResult);
+        }
+
+        [Fact]
+        public void Test_portal_claim_count_reconciliation_gives_the_exchange_message()
+        {
+            var client = new solneRex.Shafafiyapte.WebservicesSoapClient();
+
+            Assert.Equal(-1, client.GetClaimCountReconciliation(Login, "wrong", default, "2026-12-01", out var message, out var report));
+            Assert.Equal("Invalid login or password.", message);
         }
 
         [Fact]
