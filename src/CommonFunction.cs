@@ -13,7 +13,8 @@ namespace solneRex
     {
         /// <summary>
         /// Extracts only the first entry of the archive into memory; any further entries are
-        /// ignored, and an empty archive throws on zip[0].
+        /// ignored, and an empty archive throws on zip[0]. The entry comes back in a new stream, open
+        /// and at its start, since outputZip is disposed on return.
         /// </summary>
         public static MemoryStream Unzip(Stream stream)
         {
@@ -27,7 +28,7 @@ namespace solneRex
                     ZipEntry e = zip[fileName];
                     e.Extract(outputZip);
                     zip.Dispose();
-                    return outputZip;
+                    return new MemoryStream(outputZip.ToArray());
                 }
             }
         }

@@ -320,19 +320,17 @@ namespace solneRex.Model
         /// </summary>
         public bool SetData(string filePath, string filename, out UploadFile _file, out string message)
         {
-            // This read is outside the try, so a missing or locked file throws to the caller
-            // instead of being reported through message.
-            var bytes = File.ReadAllBytes(filePath);
             try
             {
+                // A missing or locked file is reported through message like any other failure.
+                var bytes = File.ReadAllBytes(filePath);
                 UploadFile f = new UploadFile();
                 byte[] byteArray;
                 // Check File type
                 byteArray = bytes;
-                // Any name containing ".zip" anywhere, not only as the extension, takes this path;
-                // the check is case-sensitive, so ".ZIP" is read as plain XML and will fail the
-                // root-name test below.
-                if (filename.LastIndexOf(".zip") != -1)
+                // Any name containing ".zip" anywhere, in any case, not only as the extension, takes
+                // this path.
+                if (filename.LastIndexOf(".zip", StringComparison.OrdinalIgnoreCase) != -1)
                 {
                     using (var outputStream = new MemoryStream())
                     {
@@ -589,11 +587,12 @@ namespace solneRex.Model
     public class XmlValidator
     {
         /// <summary>
-        /// Validation problems are only written to the console; nothing is thrown or returned, so a
-        /// caller cannot tell a valid file from an invalid one.
+        /// Validation problems are written to the console; the result is false when there were
+        /// any schema errors or reading the file failed.
         /// </summary>
-        public static void ValidateXml(string xmlPath, string[] xsdPaths)
+        public static bool ValidateXml(string xmlPath, string[] xsdPaths)
         {
+            bool valid = true;
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.ValidationType = ValidationType.Schema;
 
@@ -611,6 +610,7 @@ namespace solneRex.Model
             settings.ValidationEventHandler += (sender, args) =>
             {
                 Console.WriteLine($"{args.Severity}: {args.Message}");
+                if (args.Severity == System.Xml.Schema.XmlSeverityType.Error) valid = false;
             };
 
             using (XmlReader reader = XmlReader.Create(xmlPath, settings))
@@ -620,17 +620,20 @@ namespace solneRex.Model
                     // The reader validates as it advances, so the whole document must be read for
                     // every node to be checked.
                     while (reader.Read()) { }
-                    // This line prints even when the handler above reported errors, since those do
-                    // not stop the read.
-                    Console.WriteLine("XML validation completed successfully.");
+                    // Errors reported by the handler above do not stop the read, so they are
+                    // checked here.
+                    if (valid) Console.WriteLine("XML validation completed successfully.");
+                    return valid;
                 }
                 catch (XmlException ex)
                 {
                     Console.WriteLine("XML Exception: " + ex.Message);
+                    return false;
                 }
                 catch (Exception ex)
                 {
                     Console.WriteLine("General Exception: " + ex.Message);
+                    return false;
                 }
             }
         }

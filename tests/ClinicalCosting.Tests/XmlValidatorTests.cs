@@ -8,7 +8,7 @@ namespace ClinicalCosting.Tests
 {
     public class XmlValidatorTests
     {
-        static string Validate(string folder, string xml)
+        static (bool, string) Validate(string folder, string xml)
         {
             var schema = TestFiles.Write(folder, "header.xsd",
                 "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\"><xs:element name=\"Header\"><xs:complexType><xs:sequence>" +
@@ -17,34 +17,35 @@ namespace ClinicalCosting.Tests
             var console = Console.Out;
             var printed = new StringWriter();
             Console.SetOut(printed);
-            try { XmlValidator.ValidateXml(file, new[] { schema }); }
+            try { return (XmlValidator.ValidateXml(file, new[] { schema }), printed.ToString()); }
             finally { Console.SetOut(console); }
-            return printed.ToString();
         }
 
         [Fact]
-        public void ValidateXml_prints_schema_errors_and_completes()
+        public void ValidateXml_prints_schema_errors_and_fails()
         {
             var folder = TestFiles.Folder();
 
-            var valid = Validate(folder, "<Header><RecordCount>3</RecordCount></Header>");
-            var invalid = Validate(folder, "<Header><RecordCount>three</RecordCount></Header>");
+            var (valid, validPrinted) = Validate(folder, "<Header><RecordCount>3</RecordCount></Header>");
+            var (invalid, invalidPrinted) = Validate(folder, "<Header><RecordCount>three</RecordCount></Header>");
 
-            Assert.Equal("XML validation completed successfully.", valid.Trim());
-            Assert.StartsWith("Error: ", invalid);
-            Assert.EndsWith("XML validation completed successfully.", invalid.Trim());
+            Assert.Equal((true, "XML validation completed successfully."), (valid, validPrinted.Trim()));
+            Assert.False(invalid);
+            Assert.StartsWith("Error: ", invalidPrinted);
+            Assert.DoesNotContain("successfully", invalidPrinted);
         }
     }
 
     public class CommonFunctionTests
     {
         [Fact]
-        public void Unzip_gives_the_first_entry()
+        public void Unzip_gives_the_first_entry_to_read()
         {
             var zip = TestFiles.Zip(TestFiles.Folder(), "t.zip", "t.xml", "<Claim.Submission/>");
 
             using (var stream = File.OpenRead(zip))
-                Assert.Equal("<Claim.Submission/>", System.Text.Encoding.UTF8.GetString(CommonFunction.Unzip(stream).ToArray()));
+            using (var reader = new StreamReader(CommonFunction.Unzip(stream)))
+                Assert.Equal("<Claim.Submission/>", reader.ReadToEnd());
         }
     }
 }
