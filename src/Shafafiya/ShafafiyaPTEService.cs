@@ -62,10 +62,12 @@ namespace solneRex.Shafafiya
                     // For "claims.xml" in C:\out this writes C:\out\errors\claims-error.zip.
                     // Replace removes every ".xml" in the name, not just the extension, and an
                     // existing zip is overwritten.
-                    outputzipstream = File.Create(rootDir + "\\errors\\" + fileName.Replace(".xml", "") + "-error.zip");
-                    zipFilestream.WriteTo(outputzipstream);
-                    outputzipstream.Flush();
-                    outputzipstream.Close();
+                    using (outputzipstream = File.Create(rootDir + "\\errors\\" + fileName.Replace(".xml", "") + "-error.zip"))
+                    {
+                        zipFilestream.WriteTo(outputzipstream);
+                        outputzipstream.Flush();
+                        outputzipstream.Close();
+                    }
                 }
                 
                 // The raw integer is cast without checking, so an unknown value reaches the final
@@ -235,10 +237,12 @@ namespace solneRex.Shafafiya
                     return false;
                 }
 
-                outputstream = new BinaryWriter(File.Create(targetFilePath));
-                outputstream.Write(output_file);
-                outputstream.Flush();
-                outputstream.Close();
+                using (outputstream = new BinaryWriter(File.Create(targetFilePath)))
+                {
+                    outputstream.Write(output_file);
+                    outputstream.Flush();
+                    outputstream.Close();
+                }
                 return true;
 
             }

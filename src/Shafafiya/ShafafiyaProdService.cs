@@ -83,10 +83,12 @@ namespace solneRex.Shafafiya
                     }
 
                     // File.Create overwrites an earlier report for the same file name.
-                    fstream = File.Create(DirectoryPath + "\\errors\\" + FileName.Replace(".xml", "") + "-error.zip");
-                    errorStream.WriteTo(fstream);
-                    fstream.Flush();
-                    fstream.Close();
+                    using (fstream = File.Create(DirectoryPath + "\\errors\\" + FileName.Replace(".xml", "") + "-error.zip"))
+                    {
+                        errorStream.WriteTo(fstream);
+                        fstream.Flush();
+                        fstream.Close();
+                    }
                 }
 
                 // Codes: -1 login failed, -2 error, 0 success, 1 warning; any other number falls
@@ -280,7 +282,7 @@ namespace solneRex.Shafafiya
                     string FilePath = folderpath + "\\" + LicenseID + "\\" + TransactionType + "\\" + transactionDate.ToString("dd-MMM-yyyy") + "\\" + senderID;
                     // A zipped download is replaced by its first entry, and the saved name becomes
                     // that entry's name.
-                    if (FileName.LastIndexOf(".zip") != -1)
+                    if (FileName.LastIndexOf(".zip", StringComparison.OrdinalIgnoreCase) != -1)
                     {
                         MemoryStream stream = new MemoryStream(FileStreamt);
 
@@ -313,10 +315,12 @@ namespace solneRex.Shafafiya
                         return false;
                     }
                     // File.Create overwrites a file of the same name that was saved earlier.
-                    BWrite = new BinaryWriter(File.Create(targetFile));
-                    BWrite.Write(FileStreamt);
-                    BWrite.Flush();
-                    BWrite.Close();
+                    using (BWrite = new BinaryWriter(File.Create(targetFile)))
+                    {
+                        BWrite.Write(FileStreamt);
+                        BWrite.Flush();
+                        BWrite.Close();
+                    }
 
 
                     return true;
