@@ -1,7 +1,0 @@
-namespace solneRex.Shafafiyapte {
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.xerialat.com/")]
-    public partial class UploadTransactionResponseBody {
-    }
-}
