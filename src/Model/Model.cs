@@ -364,14 +364,14 @@ namespace solneRex.Model
                 }
                 // The text is decoded only to pick the file kind; deserialization still reads the
                 // raw bytes from mStream, so the encoding declared in the XML governs parsing.
-                var context = System.Text.Encoding.UTF8.GetString(bytes);
+                var content = System.Text.Encoding.UTF8.GetString(bytes);
                 using (MemoryStream mStream = new MemoryStream(bytes))
                 {
                     // Detection is a plain substring search over the whole text, checked in this
                     // order; a claim file whose content happens to contain "Cost.Submission" is
                     // read as a cost submission, so reordering these branches changes which
                     // deserializer runs.
-                    if (context.Contains("Cost.Submission"))
+                    if (content.Contains("Cost.Submission"))
                     {
                         message = "";
                         bool isValid = DeserializeCostSubmission(mStream, filename, out f, out message);
@@ -387,7 +387,7 @@ namespace solneRex.Model
 
 
                     }
-                    else if (context.Contains("Claim.Submission"))
+                    else if (content.Contains("Claim.Submission"))
                     {
                         message = "";
                         bool isValid = DeserializeClaimSubmission(mStream, filename, out f, out message);
@@ -400,7 +400,7 @@ namespace solneRex.Model
                         f.Status = "";
 
                     }
-                    else if (context.Contains("Person.Register"))
+                    else if (content.Contains("Person.Register"))
                     {
                         message = "";
                         bool isValid = DeserializePatientRegister(mStream, filename, out f, out message);
@@ -490,21 +490,21 @@ namespace solneRex.Model
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(ClaimSubmission));
-                var costSubmission = new ClaimSubmission();
+                var claimSubmission = new ClaimSubmission();
                 if (file != null)
                 {
                     file.Seek(0, SeekOrigin.Begin);
                     XmlSerializer sr = new XmlSerializer(typeof(ClaimSubmission));
 
-                    costSubmission = (ClaimSubmission)sr.Deserialize(file);
+                    claimSubmission = (ClaimSubmission)sr.Deserialize(file);
 
                     uploadfile = new UploadFile
                     {
-                        Count = Convert.ToInt32(costSubmission.Header.RecordCount),
-                        DispositionFlag = costSubmission.Header.DispositionFlag.ToString(),
+                        Count = Convert.ToInt32(claimSubmission.Header.RecordCount),
+                        DispositionFlag = claimSubmission.Header.DispositionFlag.ToString(),
                         FileName = filename,
-                        ReceiverID = costSubmission.Header.ReceiverID,
-                        SenderID = costSubmission.Header.SenderID
+                        ReceiverID = claimSubmission.Header.ReceiverID,
+                        SenderID = claimSubmission.Header.SenderID
                     };
                     message = "";
                     return true;
@@ -536,21 +536,21 @@ namespace solneRex.Model
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(PersonRegister));
-                var costSubmission = new PersonRegister();
+                var personRegister = new PersonRegister();
                 if (file != null)
                 {
                     file.Seek(0, SeekOrigin.Begin);
                     XmlSerializer sr = new XmlSerializer(typeof(PersonRegister));
 
-                    costSubmission = (PersonRegister)sr.Deserialize(file);
+                    personRegister = (PersonRegister)sr.Deserialize(file);
 
                     uploadfile = new UploadFile
                     {
-                        Count = Convert.ToInt32(costSubmission.Header.RecordCount),
-                        DispositionFlag = costSubmission.Header.DispositionFlag.ToString(),
+                        Count = Convert.ToInt32(personRegister.Header.RecordCount),
+                        DispositionFlag = personRegister.Header.DispositionFlag.ToString(),
                         FileName = filename,
-                        ReceiverID = costSubmission.Header.ReceiverID,
-                        SenderID = costSubmission.Header.SenderID
+                        ReceiverID = personRegister.Header.ReceiverID,
+                        SenderID = personRegister.Header.SenderID
                     };
                     message = "";
                     return true;

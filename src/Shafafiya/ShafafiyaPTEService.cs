@@ -14,11 +14,11 @@ namespace solneRex.Shafafiya
     /// </summary>
     public class ShafafiyaPTEService
     {
-        solneRex.Shafafiyapte.WebservicesSoapClient myresult;
+        solneRex.Shafafiyapte.WebservicesSoapClient client;
 
         public ShafafiyaPTEService()
         {
-            myresult = new solneRex.Shafafiyapte.WebservicesSoapClient();
+            client = new solneRex.Shafafiyapte.WebservicesSoapClient();
         }
         /// <summary>
         /// Returns true only for success or warning; the result code is always set, falling back to
@@ -29,8 +29,8 @@ namespace solneRex.Shafafiya
             try
             {
                 Byte[] xmlbytes = null;
-                string output_message="";
-                Byte[] output_errorxml;
+                string errorMessage="";
+                Byte[] errorReport;
                 string fileName = Path.GetFileName(xmlFilePath);
                 string rootDir = Path.GetDirectoryName(xmlFilePath);
 
@@ -46,14 +46,14 @@ namespace solneRex.Shafafiya
                 // TLS 1.2 is forced process-wide before each call, since ServicePointManager is
                 // global and other code may have changed it.
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                int sright = myresult.UploadTransaction(username, password, xmlbytes, fileName, out output_message, out output_errorxml, out uploadTransactionId);
+                int uploadResult = client.UploadTransaction(username, password, xmlbytes, fileName, out errorMessage, out errorReport, out uploadTransactionId);
 
                 // The error archive is saved whatever the result code, so a warning response can
                 // also leave a zip behind.
-                if (output_errorxml != null)
+                if (errorReport != null)
                 {
                     //zip file save
-                    System.IO.MemoryStream zipFilestream = new System.IO.MemoryStream(output_errorxml);
+                    System.IO.MemoryStream zipFilestream = new System.IO.MemoryStream(errorReport);
                     FileStream outputzipstream = null;
                     if (!Directory.Exists(rootDir + "\\errors"))
                     {
@@ -72,7 +72,7 @@ namespace solneRex.Shafafiya
                 
                 // The raw integer is cast without checking, so an unknown value reaches the final
                 // else and is reported as an invalid response.
-                ShafafiyaPTE.EnumTransactionResult resultCode = (ShafafiyaPTE.EnumTransactionResult)sright;
+                ShafafiyaPTE.EnumTransactionResult resultCode = (ShafafiyaPTE.EnumTransactionResult)uploadResult;
 
                 responseResult = resultCode;
 
@@ -83,22 +83,22 @@ namespace solneRex.Shafafiya
                 }
                 else if (resultCode == ShafafiyaPTE.EnumTransactionResult.error)
                 {
-                    responseMessage = output_message;
+                    responseMessage = errorMessage;
                     return false;
                 }
                 else if (resultCode == ShafafiyaPTE.EnumTransactionResult.warning)
                 {
-                    responseMessage = output_message;
+                    responseMessage = errorMessage;
                     return true;
                 }
                 else if (resultCode == ShafafiyaPTE.EnumTransactionResult.success)
                 {
-                    responseMessage = output_message;
+                    responseMessage = errorMessage;
                     return true;
                 }
                 else
                 {
-                    responseMessage = "Invalid Response - " + output_message;
+                    responseMessage = "Invalid Response - " + errorMessage;
                     return false;
                 }
             }
@@ -119,26 +119,26 @@ namespace solneRex.Shafafiya
         public bool Search(string username, string password, int direction, string callerLicense, string ePartner, int transactionId, int transactionStatus, string transactionFileName, 
             string transactionFromDate, string transactionToDate, int minRecordCount, int maxRecordCount,out string responseMessage, out List<Files> resultfile)
         {
-            string outpnxml = "";
+            string foundTransactions = "";
             try
             {
                 if (minRecordCount == 0) minRecordCount = -1;
                 if (maxRecordCount == 0) maxRecordCount = -1;
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                int result = myresult.SearchTransactions(username,password,direction,callerLicense,ePartner,transactionId,transactionStatus,transactionFileName,
-                                                transactionFromDate,transactionToDate,minRecordCount,maxRecordCount,out outpnxml,out responseMessage);
+                int result = client.SearchTransactions(username,password,direction,callerLicense,ePartner,transactionId,transactionStatus,transactionFileName,
+                                                transactionFromDate,transactionToDate,minRecordCount,maxRecordCount,out foundTransactions,out responseMessage);
                 // Both a zero result and an empty XML string are needed to count as "no records";
                 // any other empty XML with a message falls through and returns false.
-                if (result == 0 && outpnxml == "")
+                if (result == 0 && foundTransactions == "")
                 {
                     responseMessage = " No Records Found.";
                     resultfile = null; 
                     return true;
                 }
-                else if (responseMessage == "" || outpnxml != "")
+                else if (responseMessage == "" || foundTransactions != "")
                 {
                     resultfile = new List<Files>();
-                    using (XmlReader reader = XmlReader.Create(new System.IO.StringReader(outpnxml)))
+                    using (XmlReader reader = XmlReader.Create(new System.IO.StringReader(foundTransactions)))
                     {
                         Files resultrow;
                         while (reader.Read())
@@ -202,12 +202,12 @@ namespace solneRex.Shafafiya
             {
 
                 //File download
-                string outsearchList = "";
-                Byte[] output_file;
+                string fileName = "";
+                Byte[] fileContent;
                 string outFilePath = "";
                 BinaryWriter outputstream = null;
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                myresult.DownloadTransactionFile(username, password, fileId, out outsearchList, out output_file, out errormessage);
+                client.DownloadTransactionFile(username, password, fileId, out fileName, out fileContent, out errormessage);
                 if (!String.IsNullOrEmpty(errormessage))
                 {
                     // failed to download file
@@ -229,17 +229,17 @@ namespace solneRex.Shafafiya
 
                 // The file name comes from the service and is resolved against the licence folder.
                 // A name that resolves outside it, for example through "..\", is rejected.
-                string targetFilePath = Path.GetFullPath(outFilePath + "\\" + outsearchList);
+                string targetFilePath = Path.GetFullPath(outFilePath + "\\" + fileName);
                 string baseDirectory = Path.GetFullPath(outFilePath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 if (!targetFilePath.StartsWith(baseDirectory, StringComparison.OrdinalIgnoreCase))
                 {
-                    errormessage = "Invalid file name: " + outsearchList;
+                    errormessage = "Invalid file name: " + fileName;
                     return false;
                 }
 
                 using (outputstream = new BinaryWriter(File.Create(targetFilePath)))
                 {
-                    outputstream.Write(output_file);
+                    outputstream.Write(fileContent);
                     outputstream.Flush();
                     outputstream.Close();
                 }

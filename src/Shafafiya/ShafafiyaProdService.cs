@@ -17,14 +17,14 @@ namespace solneRex.Shafafiya
         /// <summary>
         /// One SOAP client is created per service object and reused by every call below.
         /// </summary>
-        private WebservicesSoapClient myresult;
+        private WebservicesSoapClient client;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ShafafiyaProdService"/> class.
         /// </summary>
         public ShafafiyaProdService()
         {
-            myresult = new WebservicesSoapClient();
+            client = new WebservicesSoapClient();
         }
 
 
@@ -43,9 +43,9 @@ namespace solneRex.Shafafiya
             // always get a message and a result rather than an exception.
             try
             {
-                byte[] mysubmit = null;
-                string myresponse = null;
-                byte[] myValidations = null;
+                byte[] xmlbytes = null;
+                string errorMessage = null;
+                byte[] errorReport = null;
                 string FileName = Path.GetFileName(xmlFilePath);
                 string DirectoryPath = Path.GetDirectoryName(xmlFilePath);
                 // A missing file is reported as an error result without contacting the exchange.
@@ -55,25 +55,23 @@ namespace solneRex.Shafafiya
                     responseResult = ShafafiyaPTE.EnumTransactionResult.error;
                     return false;
                 }
-                mysubmit = File.ReadAllBytes(xmlFilePath);
-                string
-
-               validations = "";
+                xmlbytes = File.ReadAllBytes(xmlFilePath);
+                string uploadTransactionId = "";
 
                 // Forces TLS 1.2 for the process before each call; this setting is global to every
                 // later connection in the app.
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 // The int return is the exchange's result code, mapped below onto
                 // EnumTransactionResult.
-                int message = myresult.UploadTransaction(username, password, mysubmit, FileName, out myresponse, out myValidations, out validations);
+                int uploadResult = client.UploadTransaction(username, password, xmlbytes, FileName, out errorMessage, out errorReport, out uploadTransactionId);
 
 
                 // The exchange returns an error report as bytes only when it found problems; it is
                 // saved next to the submitted file, e.g. C:\out\claim1.xml gives
                 // C:\out\errors\claim1-error.zip.
-                if (myValidations != null)
+                if (errorReport != null)
                 {
-                    MemoryStream errorStream = new MemoryStream(myValidations);
+                    MemoryStream errorStream = new MemoryStream(errorReport);
                     FileStream fstream = null;
 
                     // The errors folder is created on first need.
@@ -93,7 +91,7 @@ namespace solneRex.Shafafiya
 
                 // Codes: -1 login failed, -2 error, 0 success, 1 warning; any other number falls
                 // to the last branch.
-                ShafafiyaPTE.EnumTransactionResult result = (ShafafiyaPTE.EnumTransactionResult)message;
+                ShafafiyaPTE.EnumTransactionResult result = (ShafafiyaPTE.EnumTransactionResult)uploadResult;
                 responseResult = result;
                 if (result == ShafafiyaPTE.EnumTransactionResult.loginfailed)
                 {
@@ -102,22 +100,22 @@ namespace solneRex.Shafafiya
                 }
                 else if (result == ShafafiyaPTE.EnumTransactionResult.error)
                 {
-                    responseMessage = myresponse;
+                    responseMessage = errorMessage;
                     return false;
                 }
                 else if (result == ShafafiyaPTE.EnumTransactionResult.warning)
                 {
-                    responseMessage = myresponse;
+                    responseMessage = errorMessage;
                     return true;
                 }
                 else if (result == ShafafiyaPTE.EnumTransactionResult.success)
                 {
-                    responseMessage = myresponse;
+                    responseMessage = errorMessage;
                     return true;
                 }
                 else
                 {
-                    responseMessage = "Invalid Response - " + myresponse;
+                    responseMessage = "Invalid Response - " + errorMessage;
                     return false;
                 }
 
@@ -158,7 +156,7 @@ namespace solneRex.Shafafiya
 
                 Files objResult;
 
-                int result = myresult.SearchTransactions(username, password, direction, callerLicense, ePartner, transactionId, transactionStatus, transactionFileName, transactionFromDate, transactionToDate, minRecordCount, maxRecordCount, out foundTransactions, out responseMessage);
+                int result = client.SearchTransactions(username, password, direction, callerLicense, ePartner, transactionId, transactionStatus, transactionFileName, transactionFromDate, transactionToDate, minRecordCount, maxRecordCount, out foundTransactions, out responseMessage);
                 // Result code 0 with an empty list is a successful search with no rows; resultfile
                 // is null, not an empty list, in that case.
                 if (result == 0 && foundTransactions == "")
@@ -245,14 +243,14 @@ namespace solneRex.Shafafiya
         /// </summary>
         public bool downloadFileOnly(string fileId, string TransactionType, DateTime transactionDate, string senderID, string LicenseID, string username, string password, string folderpath, out string errormessage)
         {
-            byte[] FileStreamt;
+            byte[] fileContent;
             string FileName = "";
             System.IO.BinaryWriter BWrite = null;
             {
                 try
                 {
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    myresult.DownloadTransactionFile(username, password, fileId, out FileName, out FileStreamt, out errormessage);
+                    client.DownloadTransactionFile(username, password, fileId, out FileName, out fileContent, out errormessage);
                     // A non-empty error message from the exchange means no file was returned, so
                     // nothing is written.
                     if (!string.IsNullOrEmpty(errormessage))
@@ -284,7 +282,7 @@ namespace solneRex.Shafafiya
                     // that entry's name.
                     if (FileName.LastIndexOf(".zip", StringComparison.OrdinalIgnoreCase) != -1)
                     {
-                        MemoryStream stream = new MemoryStream(FileStreamt);
+                        MemoryStream stream = new MemoryStream(fileContent);
 
                         using (MemoryStream outputZip = new MemoryStream())
                         {
@@ -296,7 +294,7 @@ namespace solneRex.Shafafiya
                                 if (outputZip != null)
                                 {
                                     outputZip.Seek(0, SeekOrigin.Begin);
-                                    FileStreamt = outputZip.ToArray();
+                                    fileContent = outputZip.ToArray();
                                 }
                                 zip.Dispose();
 
@@ -317,7 +315,7 @@ namespace solneRex.Shafafiya
                     // File.Create overwrites a file of the same name that was saved earlier.
                     using (BWrite = new BinaryWriter(File.Create(targetFile)))
                     {
-                        BWrite.Write(FileStreamt);
+                        BWrite.Write(fileContent);
                         BWrite.Flush();
                         BWrite.Close();
                     }

@@ -95,14 +95,14 @@ namespace solneRex.Shafafiya
         {
             try
             {
-                int startDefault = 0;
+                int itemCount = 0;
                 // ResetQueue replaces the token source; an item still uploading when that happens
                 // belongs to the old run and is left out of the new run's totals.
                 var run = cancellationTokenSource;
                 // Continuously take and process items from the queue until cancelled
                 foreach (var item in fileQueue.GetConsumingEnumerable(run.Token))
                 {
-                    startDefault++;
+                    itemCount++;
                     try
                     {
                         UpdateStatus(item, "Uploading");
@@ -138,7 +138,7 @@ namespace solneRex.Shafafiya
                         }
                         UpdateStatus(item, result, responseMessage);
                         // Holds how many items this run has finished, counting from 1.
-                        updateCurrentIndex = startDefault;
+                        updateCurrentIndex = itemCount;
                         updateTotalCounts?.Invoke(totalSuccess, totalWarnings, totalErrors);
                     }
                     catch (Exception ex)

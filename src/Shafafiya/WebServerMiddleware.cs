@@ -9,13 +9,13 @@ namespace solneRex.Shafafiya
     /// </summary>
     public  class WebServerMiddleware
     {
-        dynamic myresult = null;
+        dynamic service = null;
         public WebServerMiddleware()
         {            
             if (ClinicalCosting.VERSION == "PRODUCTION")
-                myresult = new solneRex.Shafafiya.ShafafiyaProdService();
+                service = new solneRex.Shafafiya.ShafafiyaProdService();
             else
-                myresult = new solneRex.Shafafiya.ShafafiyaPTEService();
+                service = new solneRex.Shafafiya.ShafafiyaPTEService();
         }
 
         public bool SubmitXmlToShafafiya(string xmlFilePath, string username, string password, out string responseMessage, out ShafafiyaPTE.EnumTransactionResult responseResult)
@@ -26,15 +26,15 @@ namespace solneRex.Shafafiya
             if (ClinicalCosting.VERSION == "PRODUCTION")
             {
                 responseResult = ShafafiyaPTE.EnumTransactionResult.error;
-                myresult = new solneRex.Shafafiya.ShafafiyaProdService();
+                service = new solneRex.Shafafiya.ShafafiyaProdService();
             }
             else
             {
                 responseResult = ShafafiyaPTE.EnumTransactionResult.error;
-                myresult = new solneRex.Shafafiya.ShafafiyaPTEService();
+                service = new solneRex.Shafafiya.ShafafiyaPTEService();
             }
 
-            bool right = myresult.SubmitXmlToShafafiya(xmlFilePath, username, password, out responseMessage, out responseResult);
+            bool right = service.SubmitXmlToShafafiya(xmlFilePath, username, password, out responseMessage, out responseResult);
 
             return right;
         }
@@ -46,15 +46,15 @@ namespace solneRex.Shafafiya
             resultfile = null;
             if (ClinicalCosting.VERSION == "PRODUCTION")
             {
-                myresult = new solneRex.Shafafiya.ShafafiyaProdService();
+                service = new solneRex.Shafafiya.ShafafiyaProdService();
             }
             else
             {
-                myresult = new solneRex.Shafafiya.ShafafiyaPTEService();
+                service = new solneRex.Shafafiya.ShafafiyaPTEService();
             }
             // With dynamic dispatch, the service's own null list and message overwrite these
             // defaults.
-            bool right = myresult.Search(username, password, direction, callerLicense, ePartner, transactionId, transactionStatus, transactionFileName,
+            bool right = service.Search(username, password, direction, callerLicense, ePartner, transactionId, transactionStatus, transactionFileName,
                                                 transactionFromDate, transactionToDate, minRecordCount, maxRecordCount, out responseMessage, out resultfile);
             return right;
 
@@ -65,7 +65,7 @@ namespace solneRex.Shafafiya
         {
             errormessage = "";
             // Both services take TransactionType; only production files the download under it.
-            bool right = myresult.downloadFileOnly(fileId, TransactionType, transactionDate, senderID, LicenseID, username, password, folderpath, out errormessage);
+            bool right = service.downloadFileOnly(fileId, TransactionType, transactionDate, senderID, LicenseID, username, password, folderpath, out errormessage);
             return right;
         }
 
