@@ -324,10 +324,8 @@ namespace solneRex.Model
             {
                 // A missing or locked file is reported through message like any other failure.
                 var bytes = File.ReadAllBytes(filePath);
-                UploadFile f = new UploadFile();
-                byte[] byteArray;
+                UploadFile f;
                 // Check File type
-                byteArray = bytes;
                 // Any name containing ".zip" anywhere, in any case, not only as the extension, takes
                 // this path.
                 if (filename.LastIndexOf(".zip", StringComparison.OrdinalIgnoreCase) != -1)
@@ -351,7 +349,6 @@ namespace solneRex.Model
                                 // whatever the position; the bytes replace the zip bytes so the
                                 // XML checks below see the extracted content.
                                 outputStream.Seek(0, SeekOrigin.Begin);
-                                bytes = null;
                                 bytes = outputStream.ToArray();
                             }
 
@@ -444,16 +441,14 @@ namespace solneRex.Model
         {
             try
             {
-                XmlSerializer serializer = new XmlSerializer(typeof(CostSubmission));
-                var costSubmission = new CostSubmission();
                 if (file != null)
                 {
                     // The stream is rewound before reading so the serializer starts at the XML
                     // declaration whatever the stream's position.
                     file.Seek(0, SeekOrigin.Begin);
-                    XmlSerializer sr = new XmlSerializer(typeof(CostSubmission));
+                    XmlSerializer serializer = new XmlSerializer(typeof(CostSubmission));
 
-                    costSubmission = (CostSubmission)sr.Deserialize(file);
+                    var costSubmission = (CostSubmission)serializer.Deserialize(file);
 
                     uploadfile = new UploadFile
                     {
@@ -489,14 +484,12 @@ namespace solneRex.Model
         {
             try
             {
-                XmlSerializer serializer = new XmlSerializer(typeof(ClaimSubmission));
-                var claimSubmission = new ClaimSubmission();
                 if (file != null)
                 {
                     file.Seek(0, SeekOrigin.Begin);
-                    XmlSerializer sr = new XmlSerializer(typeof(ClaimSubmission));
+                    XmlSerializer serializer = new XmlSerializer(typeof(ClaimSubmission));
 
-                    claimSubmission = (ClaimSubmission)sr.Deserialize(file);
+                    var claimSubmission = (ClaimSubmission)serializer.Deserialize(file);
 
                     uploadfile = new UploadFile
                     {
@@ -535,14 +528,12 @@ namespace solneRex.Model
         {
             try
             {
-                XmlSerializer serializer = new XmlSerializer(typeof(PersonRegister));
-                var personRegister = new PersonRegister();
                 if (file != null)
                 {
                     file.Seek(0, SeekOrigin.Begin);
-                    XmlSerializer sr = new XmlSerializer(typeof(PersonRegister));
+                    XmlSerializer serializer = new XmlSerializer(typeof(PersonRegister));
 
-                    personRegister = (PersonRegister)sr.Deserialize(file);
+                    var personRegister = (PersonRegister)serializer.Deserialize(file);
 
                     uploadfile = new UploadFile
                     {

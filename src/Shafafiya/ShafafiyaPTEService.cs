@@ -54,7 +54,6 @@ namespace solneRex.Shafafiya
                 {
                     //zip file save
                     System.IO.MemoryStream zipFilestream = new System.IO.MemoryStream(errorReport);
-                    FileStream outputzipstream = null;
                     if (!Directory.Exists(rootDir + "\\errors"))
                     {
                         Directory.CreateDirectory(rootDir + "\\errors");
@@ -62,7 +61,7 @@ namespace solneRex.Shafafiya
                     // For "claims.xml" in C:\out this writes C:\out\errors\claims-error.zip.
                     // Replace removes every ".xml" in the name, not just the extension, and an
                     // existing zip is overwritten.
-                    using (outputzipstream = File.Create(rootDir + "\\errors\\" + fileName.Replace(".xml", "") + "-error.zip"))
+                    using (FileStream outputzipstream = File.Create(rootDir + "\\errors\\" + fileName.Replace(".xml", "") + "-error.zip"))
                     {
                         zipFilestream.WriteTo(outputzipstream);
                         outputzipstream.Flush();
@@ -164,7 +163,7 @@ namespace solneRex.Shafafiya
                                             // the whole search fails in the catch.
                                             if (reader.Name.ToLower() == "transactiondate") resultrow.TransactionDate  = Convert.ToDateTime(reader.Value);
                                             if (reader.Name.ToLower() == "recordcount") resultrow.RecordCount = Convert.ToInt64(reader.Value);
-                                            if (reader.Name.ToLower() == "isdownloaded") resultrow.IsDownloaded = (reader.Value == "True" ? true : false);
+                                            if (reader.Name.ToLower() == "isdownloaded") resultrow.IsDownloaded = reader.Value == "True";
                                             reader.MoveToNextAttribute();
                                         }
                                         // Every row gets the type cast from transactionId, not a
@@ -205,7 +204,6 @@ namespace solneRex.Shafafiya
                 string fileName = "";
                 Byte[] fileContent;
                 string outFilePath = "";
-                BinaryWriter outputstream = null;
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 client.DownloadTransactionFile(username, password, fileId, out fileName, out fileContent, out errormessage);
                 if (!String.IsNullOrEmpty(errormessage))
@@ -237,7 +235,7 @@ namespace solneRex.Shafafiya
                     return false;
                 }
 
-                using (outputstream = new BinaryWriter(File.Create(targetFilePath)))
+                using (BinaryWriter outputstream = new BinaryWriter(File.Create(targetFilePath)))
                 {
                     outputstream.Write(fileContent);
                     outputstream.Flush();

@@ -72,7 +72,6 @@ namespace solneRex.Shafafiya
                 if (errorReport != null)
                 {
                     MemoryStream errorStream = new MemoryStream(errorReport);
-                    FileStream fstream = null;
 
                     // The errors folder is created on first need.
                     if (!Directory.Exists(DirectoryPath + "\\errors"))
@@ -81,7 +80,7 @@ namespace solneRex.Shafafiya
                     }
 
                     // File.Create overwrites an earlier report for the same file name.
-                    using (fstream = File.Create(DirectoryPath + "\\errors\\" + FileName.Replace(".xml", "") + "-error.zip"))
+                    using (FileStream fstream = File.Create(DirectoryPath + "\\errors\\" + FileName.Replace(".xml", "") + "-error.zip"))
                     {
                         errorStream.WriteTo(fstream);
                         fstream.Flush();
@@ -201,7 +200,7 @@ namespace solneRex.Shafafiya
                                                 objResult.RecordCount = Convert.ToInt64(reader.Value);
                                             // Only the exact text "True" counts as downloaded.
                                             if (reader.Name.ToLower() == "isdownloaded")
-                                                objResult.IsDownloaded = (reader.Value == "True" ? true : false);
+                                                objResult.IsDownloaded = reader.Value == "True";
                                             reader.MoveToNextAttribute();
 
                                         }
@@ -245,7 +244,6 @@ namespace solneRex.Shafafiya
         {
             byte[] fileContent;
             string FileName = "";
-            System.IO.BinaryWriter BWrite = null;
             {
                 try
                 {
@@ -313,7 +311,7 @@ namespace solneRex.Shafafiya
                         return false;
                     }
                     // File.Create overwrites a file of the same name that was saved earlier.
-                    using (BWrite = new BinaryWriter(File.Create(targetFile)))
+                    using (BinaryWriter BWrite = new BinaryWriter(File.Create(targetFile)))
                     {
                         BWrite.Write(fileContent);
                         BWrite.Flush();

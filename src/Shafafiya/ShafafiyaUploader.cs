@@ -177,16 +177,14 @@ namespace solneRex.Shafafiya
             // Each upload waits 5 seconds first, so 10 files take at least 50 seconds.
             Thread.Sleep(5000); // Wait 5 seconds before each upload
 
-           bool result= webServerMiddleware.SubmitXmlToShafafiya(filePath, userName, password, out responseMessage, out responseResult);
-            return result;
+            return webServerMiddleware.SubmitXmlToShafafiya(filePath, userName, password, out responseMessage, out responseResult);
         }
 
         private void UpdateStatus(UploadFile status, string newStatus, string message = "")
         {
             status.Status = newStatus;
             status.ResponseMessage = message;
-            string remark1 = status.FileName + " : " + newStatus + " - " + message;
-            ErrorLogger.Log(remark1);
+            ErrorLogger.Log(status.FileName + " : " + newStatus + " - " + message);
         }
 
     }

@@ -34,9 +34,7 @@ namespace solneRex.Shafafiya
                 service = new solneRex.Shafafiya.ShafafiyaPTEService();
             }
 
-            bool right = service.SubmitXmlToShafafiya(xmlFilePath, username, password, out responseMessage, out responseResult);
-
-            return right;
+            return service.SubmitXmlToShafafiya(xmlFilePath, username, password, out responseMessage, out responseResult);
         }
 
         public bool Search(string username, string password, int direction, string callerLicense, string ePartner, int transactionId, int transactionStatus, string transactionFileName, 
@@ -54,9 +52,8 @@ namespace solneRex.Shafafiya
             }
             // With dynamic dispatch, the service's own null list and message overwrite these
             // defaults.
-            bool right = service.Search(username, password, direction, callerLicense, ePartner, transactionId, transactionStatus, transactionFileName,
+            return service.Search(username, password, direction, callerLicense, ePartner, transactionId, transactionStatus, transactionFileName,
                                                 transactionFromDate, transactionToDate, minRecordCount, maxRecordCount, out responseMessage, out resultfile);
-            return right;
 
         }
 
@@ -65,8 +62,7 @@ namespace solneRex.Shafafiya
         {
             errormessage = "";
             // Both services take TransactionType; only production files the download under it.
-            bool right = service.downloadFileOnly(fileId, TransactionType, transactionDate, senderID, LicenseID, username, password, folderpath, out errormessage);
-            return right;
+            return service.downloadFileOnly(fileId, TransactionType, transactionDate, senderID, LicenseID, username, password, folderpath, out errormessage);
         }
 
     }
