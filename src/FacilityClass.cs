@@ -47,10 +47,7 @@ namespace solneRex
 
         public Facilities GetList()
         {
-            Facilities p1 = new Facilities();
-
-
-            return p1;
+            return new Facilities();
         }
     }
 }
