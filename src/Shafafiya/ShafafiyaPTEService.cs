@@ -203,7 +203,7 @@ namespace solneRex.Shafafiya
                 //File download
                 string fileName = "";
                 Byte[] fileContent;
-                string outFilePath = "";
+                string outFolderPath = "";
                 System.Net.ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
                 client.DownloadTransactionFile(username, password, fileId, out fileName, out fileContent, out errormessage);
                 if (!String.IsNullOrEmpty(errormessage))
@@ -216,19 +216,19 @@ namespace solneRex.Shafafiya
                 {
                     Directory.CreateDirectory(folderpath + "\\" + LicenseID);
                 }
-                outFilePath = folderpath + "\\" + LicenseID;
+                outFolderPath = folderpath + "\\" + LicenseID;
 
                 // This check repeats the one above, which has already created the folder, so the
                 // dated sender subfolder is not created here.
                 if (!Directory.Exists(folderpath + "\\" + LicenseID))
                 {
-                    Directory.CreateDirectory(outFilePath + "\\" + transactionDate.ToString("dd/MM/yyyy") + "\\" + senderID);
+                    Directory.CreateDirectory(outFolderPath + "\\" + transactionDate.ToString("dd/MM/yyyy") + "\\" + senderID);
                 }
 
                 // The file name comes from the service and is resolved against the licence folder.
                 // A name that resolves outside it, for example through "..\", is rejected.
-                string targetFilePath = Path.GetFullPath(outFilePath + "\\" + fileName);
-                string baseDirectory = Path.GetFullPath(outFilePath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                string targetFilePath = Path.GetFullPath(outFolderPath + "\\" + fileName);
+                string baseDirectory = Path.GetFullPath(outFolderPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 if (!targetFilePath.StartsWith(baseDirectory, StringComparison.OrdinalIgnoreCase))
                 {
                     errormessage = "Invalid file name: " + fileName;

@@ -275,7 +275,7 @@ namespace solneRex.Shafafiya
                     {
                         Directory.CreateDirectory(folderpath + "\\" + LicenseID + "\\" + TransactionType + "\\" + transactionDate.ToString("dd-MMM-yyyy") + "\\" + senderID);
                     }
-                    string FilePath = folderpath + "\\" + LicenseID + "\\" + TransactionType + "\\" + transactionDate.ToString("dd-MMM-yyyy") + "\\" + senderID;
+                    string FolderPath = folderpath + "\\" + LicenseID + "\\" + TransactionType + "\\" + transactionDate.ToString("dd-MMM-yyyy") + "\\" + senderID;
                     // A zipped download is replaced by its first entry, and the saved name becomes
                     // that entry's name.
                     if (FileName.LastIndexOf(".zip", StringComparison.OrdinalIgnoreCase) != -1)
@@ -303,8 +303,8 @@ namespace solneRex.Shafafiya
                     }
                     // The target path must resolve inside the folder; a name with ".." or a rooted
                     // path from the exchange or the archive is refused.
-                    string baseDirectory = Path.GetFullPath(FilePath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-                    string targetFile = Path.GetFullPath(Path.Combine(FilePath, FileName));
+                    string baseDirectory = Path.GetFullPath(FolderPath).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                    string targetFile = Path.GetFullPath(Path.Combine(FolderPath, FileName));
                     if (!targetFile.StartsWith(baseDirectory, StringComparison.OrdinalIgnoreCase))
                     {
                         errormessage = "Invalid file name: " + FileName;
